@@ -29,8 +29,7 @@ namespace __ASP
         /// </summary>
         private static object Create_ASP_addons_mail_controls_documentspopup_documentspopup_ascx()
         {
-            global::ASP.addons_mail_controls_documentspopup_documentspopup_ascx @__ctrl = new global::ASP.addons_mail_controls_documentspopup_documentspopup_ascx();
-            return @__ctrl;
+            return new global::ASP.addons_mail_controls_documentspopup_documentspopup_ascx();
         }
     }
 }
