@@ -31,8 +31,10 @@ namespace Backend.Tests
                     Page = Get("/Default.aspx");
                     return;
                 }
-                catch (WebException e) when (e.Response == null && DateTime.Now < deadline && !_start.HasExited)
+                catch (WebException e) when ((e.Response == null || ((HttpWebResponse)e.Response).StatusCode == HttpStatusCode.BadGateway)
+                    && DateTime.Now < deadline && !_start.HasExited)
                 {
+                    // No answer yet, or nginx is up before the host listens.
                 }
                 catch
                 {
