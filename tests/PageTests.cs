@@ -35,14 +35,14 @@ namespace Backend.Tests
         [Fact]
         public void SidePanelRendersItsMarkup()
         {
-            var markup = File.ReadAllText(Path.Combine(SiteFixture.Root, "001_EVBERA/src/EVBERA/Web/Calendar/UserControls/SidePanel.ascx"));
+            var markup = File.ReadAllText(Path.Combine(SiteFixture.Root, "src/EVBERA/Web/Calendar/UserControls/SidePanel.ascx"));
             Assert.Contains(markup.Substring(markup.IndexOf("%>") + 2), _page);
         }
 
         [Fact]
         public void DocumentsPopupRendersTitleTextsAndLoader()
         {
-            var texts = new[] { "002_ASP/src/Resources/UserControlsCommonResource.resx", "002_ASP/src/EVBERA/Web/Mail/Resources/MailResource.resx" }
+            var texts = new[] { "src/Resources/UserControlsCommonResource.resx", "src/EVBERA/Web/Mail/Resources/MailResource.resx" }
                 .SelectMany(file => XDocument.Load(Path.Combine(SiteFixture.Root, file)).Root.Elements("data"))
                 .ToDictionary(data => (string)data.Attribute("name"), data => (string)data.Element("value"));
             foreach (var text in texts.Values)
